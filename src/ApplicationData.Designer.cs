@@ -1,0 +1,8 @@
+using System.Data.Objects.DataClasses;
+
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("ApplicationData", "Feature_Product", "Product", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(global::ApplicationData.Implementation.Product), "Feature", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(global::ApplicationData.Implementation.Feature))]
+
+#endregion
