@@ -27,7 +27,7 @@ namespace RIAService
                 {
                     // Create the connection string from the configuration file
                     string connectionString = WebConfigurationManager.ConnectionStrings["_IntrinsicData"].ConnectionString;
-                    System.Data.EntityClient.EntityConnectionStringBuilder connectionStringBuilder = new System.Data.EntityClient.EntityConnectionStringBuilder();
+                    System.Data.Entity.Core.EntityClient.EntityConnectionStringBuilder connectionStringBuilder = new System.Data.Entity.Core.EntityClient.EntityConnectionStringBuilder();
                     // The three model resources are looked up by these names in any loaded
                     // assembly.
                     connectionStringBuilder.Metadata = "res://*/ApplicationData.csdl|res://*/ApplicationData.ssdl|res://*/ApplicationData.msl";

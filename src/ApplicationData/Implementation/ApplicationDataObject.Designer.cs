@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -25,7 +25,7 @@ namespace ApplicationData.Implementation
             base(connectionString, "ApplicationDataObjectContext")
         {
         }
-        public ApplicationDataObjectContext(System.Data.EntityClient.EntityConnection connection) :
+        public ApplicationDataObjectContext(System.Data.Entity.Core.EntityClient.EntityConnection connection) :
             base(connection, "ApplicationDataObjectContext")
         {
         }
