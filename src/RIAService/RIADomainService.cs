@@ -50,10 +50,10 @@ namespace RIAService
         {
             // The result stays an IQueryable, so client filters and paging run in SQL; Features
             // are not read.
-            return Context.Products.Select(Products => new ProductsAndFeatures {
-                    ProductID = Products.Id,
-                    ProductName = Products.Name,
-                    ProductPrice = Products.Price,
+            return Context.Products.Select(product => new ProductsAndFeatures {
+                    ProductID = product.Id,
+                    ProductName = product.Name,
+                    ProductPrice = product.Price,
                     Notes = "none"
                    });
 
